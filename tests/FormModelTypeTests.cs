@@ -1,0 +1,80 @@
+using System;
+using System.Windows.Forms;
+using DRAVERIX.BF.BF480.Properties;
+using DRAVERIX.BF.BF480.View;
+using Xunit;
+
+namespace DRAVERIX.BF.BF480.Tests
+{
+    // Opens the dialog as Program does, modal, and does what a user does once it is shown.
+    public class FormModelTypeTests
+    {
+        private static DialogResult ShowAnd(ApplicationDataFormat data, Action<FormModelType> user)
+        {
+            using (var form = new FormModelType(data))
+            {
+                form.Shown += (s, e) => user(form);
+                return form.ShowDialog();
+            }
+        }
+
+        private static T Find<T>(Form form, string name) where T : Control
+        {
+            return (T)form.Controls.Find(name, false)[0];
+        }
+
+        [Fact]
+        public void OpensOnTheStoredModelAndRange()
+        {
+            string model = null, range = null;
+            ShowAnd(new ApplicationDataFormat(), form =>
+            {
+                model = Find<ComboBox>(form, "cbB_ModelType").Text;
+                range = Find<ComboBox>(form, "cbB_FreqRange").Text;
+                form.Close();
+            });
+            Assert.Equal("RT7(UHF)", model);
+            Assert.Equal("400--470MHz", range);
+        }
+
+        [Fact]
+        public void LabelsFollowTheLangSetting()
+        {
+            try
+            {
+                Settings.Default["Lang"] = "Chinese";
+                using (var form = new FormModelType(new ApplicationDataFormat()))
+                {
+                    Assert.Equal("机型信息", form.Text);
+                    Assert.Equal("频率范围：", Find<Label>(form, "label_FreqRange").Text);
+                    Assert.Equal("取消(C)", Find<Button>(form, "btnCancel").Text);
+                }
+                Settings.Default["Lang"] = "English";
+                using (var form = new FormModelType(new ApplicationDataFormat()))
+                {
+                    Assert.Equal("Model Information", form.Text);
+                    Assert.Equal("Freq Range：", Find<Label>(form, "label_FreqRange").Text);
+                    Assert.Equal("Cancel(C)", Find<Button>(form, "btnCancel").Text);
+                }
+            }
+            finally
+            {
+                Settings.Default.Reload();
+            }
+        }
+
+        [Fact]
+        public void CancelClosesTheDialog()
+        {
+            Assert.Equal(DialogResult.Cancel,
+                ShowAnd(new ApplicationDataFormat(), form => Find<Button>(form, "btnCancel").PerformClick()));
+        }
+
+        [Fact]
+        public void OkAnswersOkForAnUnchangedRange()
+        {
+            Assert.Equal(DialogResult.OK,
+                ShowAnd(new ApplicationDataFormat(), form => Find<Button>(form, "btnOK").PerformClick()));
+        }
+    }
+}

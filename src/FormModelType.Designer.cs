@@ -52,6 +52,7 @@ namespace DRAVERIX.BF.BF480.View
             this.cbB_ModelType.Name = "cbB_ModelType";
             this.cbB_ModelType.Size = new System.Drawing.Size(185, 23);
             this.cbB_ModelType.TabIndex = 2;
+            this.cbB_ModelType.SelectedIndexChanged += new System.EventHandler(this.cbB_ModelType_SelectedIndexChanged);
             // 
             // cbB_FreqRange
             // 
@@ -63,6 +64,7 @@ namespace DRAVERIX.BF.BF480.View
             this.cbB_FreqRange.Name = "cbB_FreqRange";
             this.cbB_FreqRange.Size = new System.Drawing.Size(185, 23);
             this.cbB_FreqRange.TabIndex = 3;
+            this.cbB_FreqRange.SelectedIndexChanged += new System.EventHandler(this.cbB_FreqRange_SelectedIndexChanged);
             // 
             // btnOK
             // 

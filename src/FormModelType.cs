@@ -40,8 +40,8 @@ namespace DRAVERIX.BF.BF480.View
 
         private void cbB_FreqRange_SelectedIndexChanged(object sender, EventArgs e)
         {
-            // This is a position in this combo's own items, not a row of TAB_MODELTYPE.
-            indexForFreqRang = cbB_FreqRange.SelectedIndex;
+            // The column of the chosen range in TAB_MODELTYPE[indexForBand].
+            indexForFreqRang = Array.IndexOf(TAB_MODELTYPE[indexForBand], cbB_FreqRange.SelectedItem);
         }
 
         private void btnOK_Click(object sender, EventArgs e)

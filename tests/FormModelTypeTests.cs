@@ -71,10 +71,18 @@ namespace DRAVERIX.BF.BF480.Tests
         }
 
         [Fact]
-        public void OkAnswersOkForAnUnchangedRange()
+        public void OkAnswersOkForAnUnchangedRangeAndCancelForAChangedOne()
         {
             Assert.Equal(DialogResult.OK,
                 ShowAnd(new ApplicationDataFormat(), form => Find<Button>(form, "btnOK").PerformClick()));
+
+            // Stored 400--420MHz; the user picks the listed 400--470MHz.
+            Assert.Equal(DialogResult.Cancel,
+                ShowAnd(new ApplicationDataFormat { indexForFreqRange = 3 }, form =>
+                {
+                    Find<ComboBox>(form, "cbB_FreqRange").SelectedIndex = 0;
+                    Find<Button>(form, "btnOK").PerformClick();
+                }));
         }
     }
 }

@@ -37,24 +37,19 @@ namespace DRAVERIX.BF.BF480.Tests
             Assert.Equal("400--470MHz", range);
         }
 
-        [Fact]
-        public void LabelsFollowTheLangSetting()
+        [Theory]
+        [InlineData("Chinese", "机型信息", "频率范围：", "取消(C)")]
+        [InlineData("English", "Model Information", "Freq Range：", "Cancel(C)")]
+        public void LabelsFollowTheLangSetting(string lang, string title, string freqRange, string cancel)
         {
             try
             {
-                Settings.Default["Lang"] = "Chinese";
+                Settings.Default["Lang"] = lang;
                 using (var form = new FormModelType(new ApplicationDataFormat()))
                 {
-                    Assert.Equal("机型信息", form.Text);
-                    Assert.Equal("频率范围：", Find<Label>(form, "label_FreqRange").Text);
-                    Assert.Equal("取消(C)", Find<Button>(form, "btnCancel").Text);
-                }
-                Settings.Default["Lang"] = "English";
-                using (var form = new FormModelType(new ApplicationDataFormat()))
-                {
-                    Assert.Equal("Model Information", form.Text);
-                    Assert.Equal("Freq Range：", Find<Label>(form, "label_FreqRange").Text);
-                    Assert.Equal("Cancel(C)", Find<Button>(form, "btnCancel").Text);
+                    Assert.Equal(title, form.Text);
+                    Assert.Equal(freqRange, Find<Label>(form, "label_FreqRange").Text);
+                    Assert.Equal(cancel, Find<Button>(form, "btnCancel").Text);
                 }
             }
             finally

@@ -13,7 +13,7 @@ namespace DRAVERIX.BF.BF480.View
         };
         private int indexForBand = 0;
         //对应频段
-        private int indexForFreqRang = 0;
+        private int indexForFreqRange = 0;
         private ApplicationDataFormat appData = null;
         private string lang = null;//保存语言
         //构造函数
@@ -22,7 +22,7 @@ namespace DRAVERIX.BF.BF480.View
             InitializeComponent();
             appData = dat;
             indexForBand = dat.indexForBand;
-            indexForFreqRang = dat.indexForFreqRange;
+            indexForFreqRange = dat.indexForFreqRange;
             lang = Properties.Settings.Default.Lang;
             //改变语言
             changeFormLanguage(lang);
@@ -30,7 +30,7 @@ namespace DRAVERIX.BF.BF480.View
             cbB_ModelType.Text = cbB_ModelType.Items[0].ToString();
             // Both stored indexes must fall inside the table (row 0 has 4 ranges, row 1 has 9), or
             // this throws IndexOutOfRangeException.
-            cbB_FreqRange.Text = TAB_MODELTYPE[indexForBand][indexForFreqRang];
+            cbB_FreqRange.Text = TAB_MODELTYPE[indexForBand][indexForFreqRange];
         }
 
         private void cbB_ModelType_SelectedIndexChanged(object sender, EventArgs e)
@@ -41,14 +41,14 @@ namespace DRAVERIX.BF.BF480.View
         private void cbB_FreqRange_SelectedIndexChanged(object sender, EventArgs e)
         {
             // The column of the chosen range in TAB_MODELTYPE[indexForBand].
-            indexForFreqRang = Array.IndexOf(TAB_MODELTYPE[indexForBand], cbB_FreqRange.SelectedItem);
+            indexForFreqRange = Array.IndexOf(TAB_MODELTYPE[indexForBand], cbB_FreqRange.SelectedItem);
         }
 
         private void btnOK_Click(object sender, EventArgs e)
         {
             // indexForBand is set only in the constructor, so only a changed frequency range turns
             // OK into Cancel.
-            if (indexForBand != appData.indexForBand || indexForFreqRang != appData.indexForFreqRange)
+            if (indexForBand != appData.indexForBand || indexForFreqRange != appData.indexForFreqRange)
             {
                 this.DialogResult = DialogResult.Cancel;
             }
